@@ -12,8 +12,10 @@ class Module {
     public static void isAdShowFailed()
     { 
         Debug.Log("kyxFailed");
-        AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
-        jo.CallStatic("showFailed");
+        using (AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist"))
+        {
+            jo.CallStatic("showFailed");
+        }
     }
     public static void InitAndroidCustomAPI()
     {
@@ -27,8 +29,10 @@ class Module {
     public static void isAdShowWin()
     {
         Debug.Log("xxz, kyxShowWin");
-        AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
-        jo.CallStatic("showWin");
+        using (AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist"))
+        {
+            jo.CallStatic("showWin");
+        }
 
     }
 
@@ -123,7 +127,9 @@ class Module {
     public static void isRemoveAds() {
         Debug.Log("xxz, RemoveAds");
 
-     AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
-     jo.CallStatic("onNoAd");
+     using (AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist"))
+     {
+         jo.CallStatic("onNoAd");
+     }
     }
     }
