@@ -74,29 +74,29 @@ class Module {
     public static int getCoinPriceInt(int index)
     {
 
-        int str = 0;
+        int price = 0;
         switch (index)
         {
             case 1:
-                str = 10000;
+                price = 10000;
                 break;
             case 2:
-                str = 20000;
+                price = 20000;
                 break;
             case 3:
-                str = 40000;
+                price = 40000;
                 break;
             case 4:
-                str = 60000;
+                price = 60000;
                 break;
             case 5:
-                str = 100000;
+                price = 100000;
                 break;
             case 6:
-                str = 200000;
+                price = 200000;
                 break;
         }
-        return str;
+        return price;
     }
 
 
