@@ -114,8 +114,7 @@ class Module {
         {
             // The tag is passed as the single Java argument, and the native method's bool result
             // is returned unchanged.
-            object[] s = new object[1] { tag };
-            return up.CallStatic<bool>("isIncentivizedAvailable", s);
+            return up.CallStatic<bool>("isIncentivizedAvailable", tag);
         }
     }
 
