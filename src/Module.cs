@@ -110,11 +110,11 @@ class Module {
         }
 
         AndroidJNIHelper.debug = false;
-        using (AndroidJavaClass up = new AndroidJavaClass("com.studio.shell.assist.SDKAssist"))
+        using (AndroidJavaClass sdkAssist = new AndroidJavaClass("com.studio.shell.assist.SDKAssist"))
         {
             // The tag is passed as the single Java argument, and the native method's bool result
             // is returned unchanged.
-            return up.CallStatic<bool>("isIncentivizedAvailable", tag);
+            return sdkAssist.CallStatic<bool>("isIncentivizedAvailable", tag);
         }
     }
 
